@@ -1,0 +1,47 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Konscious.Security.Cryptography;
+
+/// <summary>
+/// Proxy for the native Argon2i; its state lives in the native object it wraps.
+/// </summary>
+public class Argon2i : Argon2
+{
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_0;
+
+	private static readonly nint NativeMethodInfoPtr_BuildCore_Internal_Virtual_Argon2Core_Int32_0;
+
+	/// <summary>
+	/// Allocates the native object first, then runs the native constructor on it with the password.
+	/// </summary>
+	[CallerCount(1)]
+	[CachedScanResults(RefRangeStart = 1008815, RefRangeEnd = 1008816, XrefRangeStart = 1008815, XrefRangeEnd = 1008816, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe Argon2i(Il2CppStructArray<byte> password)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Argon2i>.NativeClassPtr))
+	{
+		nint exc;
+		// The argument array has one slot per native constructor parameter.
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(password);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		// Turns a failure in the native constructor into a managed exception.
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public Argon2i(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	static Argon2i()
+	{
+		Il2CppClassPointerStore<Argon2i>.NativeClassPtr = IL2CPP.GetIl2CppClass("Konscious.Security.Cryptography.Argon2.dll", "Konscious.Security.Cryptography", "Argon2i");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Argon2i>.NativeClassPtr);
+		// Tokens belong to this class; the sibling variants use different ones.
+		NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Argon2i>.NativeClassPtr, 100663362);
+		NativeMethodInfoPtr_BuildCore_Internal_Virtual_Argon2Core_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Argon2i>.NativeClassPtr, 100663363);
+	}
+}
