@@ -1,0 +1,74 @@
+// Stand-in for the game's Il2CppSystem proxies: the types that src/ names, as plain proxies.
+using System;
+using Il2CppInterop.Runtime.InteropTypes;
+
+namespace Il2CppSystem
+{
+    public class Object(IntPtr pointer) : Il2CppObjectBase(pointer);
+
+    public class ValueType(IntPtr pointer) : Object(pointer);
+
+    public sealed class Action(IntPtr pointer) : Object(pointer);
+
+    public sealed class Span<T>(IntPtr pointer) : ValueType(pointer);
+
+    public sealed class ReadOnlySpan<T>(IntPtr pointer) : ValueType(pointer);
+
+    public sealed class Memory<T>(IntPtr pointer) : ValueType(pointer);
+}
+
+namespace Il2CppSystem.Collections.Generic
+{
+    public class LinkedList<T>(IntPtr pointer) : Object(pointer);
+}
+
+namespace Il2CppSystem.IO
+{
+    public abstract class Stream(IntPtr pointer) : Object(pointer)
+    {
+        public abstract bool CanRead { get; }
+
+        public abstract bool CanSeek { get; }
+
+        public abstract bool CanWrite { get; }
+
+        public abstract long Length { get; }
+
+        public abstract long Position { get; }
+
+        public abstract void Flush();
+    }
+}
+
+namespace Il2CppSystem.Security.Cryptography
+{
+    public abstract class DeriveBytes(IntPtr pointer) : Object(pointer)
+    {
+        public abstract void Reset();
+    }
+}
+
+namespace Il2CppSystem.Threading.Tasks
+{
+    public class Task<TResult>(IntPtr pointer) : Object(pointer);
+}
+
+namespace Il2CppSystem.Runtime.CompilerServices
+{
+    public sealed class IAsyncStateMachine(IntPtr pointer) : Object(pointer);
+
+    public sealed class AsyncTaskMethodBuilder<TResult>(IntPtr pointer) : ValueType(pointer);
+
+    public sealed class ConfiguredTaskAwaitable(IntPtr pointer) : ValueType(pointer)
+    {
+        public sealed class ConfiguredTaskAwaiter(IntPtr pointer) : ValueType(pointer);
+    }
+
+    public sealed class ConfiguredTaskAwaitable<TResult>(IntPtr pointer) : ValueType(pointer)
+    {
+        public sealed class ConfiguredTaskAwaiter(IntPtr pointer) : ValueType(pointer);
+    }
+}
+
+// A namespace that a proxy's using line names but whose types it never uses.
+namespace Il2CppSystem.Reflection { internal static class Unused; }
