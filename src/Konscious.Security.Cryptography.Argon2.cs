@@ -86,6 +86,50 @@ namespace Konscious.Security.Cryptography
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
+        [CallerCount(0)]
+        public override unsafe Il2CppStructArray<byte> GetBytes(int bc)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            void** ptr = stackalloc void*[8 * 1];
+            *ptr = &bc;
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Argon2.NativeMethodInfoPtr_GetBytes_Public_Virtual_Il2CppStructArray_1_Byte_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr3 = intPtr2;
+            Il2CppStructArray<byte> result;
+            if (intPtr2 == (IntPtr)0)
+            {
+                result = null;
+            }
+            else
+            {
+                result = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr3);
+            }
+            return result;
+        }
+
+        [CallerCount(0)]
+        public unsafe Task<Il2CppStructArray<byte>> GetBytesAsync(int bc)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            void** ptr = stackalloc void*[8 * 1];
+            *ptr = &bc;
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Argon2.NativeMethodInfoPtr_GetBytesAsync_Public_Task_1_Il2CppStructArray_1_Byte_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr3 = intPtr2;
+            Task<Il2CppStructArray<byte>> result;
+            if (intPtr2 == (IntPtr)0)
+            {
+                result = null;
+            }
+            else
+            {
+                result = Il2CppObjectPool.Get<Task<Il2CppStructArray<byte>>>(intPtr3);
+            }
+            return result;
+        }
+
         public unsafe Il2CppStructArray<byte> Salt
         {
             [CallerCount(11)]
@@ -196,8 +240,7 @@ namespace Konscious.Security.Cryptography
         }
 
         /// <summary>
-        /// Read-only on this side. The value comes from the native getter each time and is not
-        /// cached.
+        /// Read from the native getter each time and not cached; set through the native setter.
         /// </summary>
         public unsafe int Iterations
         {
@@ -213,10 +256,20 @@ namespace Konscious.Security.Cryptography
                 // attempted on a failed call's result.
                 return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
+            [CallerCount(0)]
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr;
+                void** ptr = stackalloc void*[8 * 1];
+                *ptr = &value;
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Argon2.NativeMethodInfoPtr_set_Iterations_Public_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            }
         }
 
         /// <summary>
-        /// Read-only on this side and read from native code on each access, like Iterations.
+        /// Read from native code on each access and set through native code, like Iterations.
         /// </summary>
         public unsafe int MemorySize
         {
@@ -229,10 +282,20 @@ namespace Konscious.Security.Cryptography
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
+            [CallerCount(0)]
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr;
+                void** ptr = stackalloc void*[8 * 1];
+                *ptr = &value;
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Argon2.NativeMethodInfoPtr_set_MemorySize_Public_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            }
         }
 
         /// <summary>
-        /// Read-only on this side and read from native code on each access, like Iterations.
+        /// Read from native code on each access and set through native code, like Iterations.
         /// </summary>
         public unsafe int DegreeOfParallelism
         {
@@ -245,6 +308,16 @@ namespace Konscious.Security.Cryptography
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Argon2.NativeMethodInfoPtr_get_DegreeOfParallelism_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            }
+            [CallerCount(0)]
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr;
+                void** ptr = stackalloc void*[8 * 1];
+                *ptr = &value;
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Argon2.NativeMethodInfoPtr_set_DegreeOfParallelism_Public_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
 

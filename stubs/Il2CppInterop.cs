@@ -33,6 +33,9 @@ namespace Il2CppInterop.Runtime
 {
     public static unsafe class IL2CPP
     {
+        // The game has its images loaded before any proxy reaches the runtime.
+        static IL2CPP() => Images.Load();
+
         public static IntPtr GetIl2CppClass(string assemblyName, string namespaze, string className) => NativeClass.Find(assemblyName, namespaze, className);
 
         // The stand-in image has no nested types (closures and state machines), so none resolves.

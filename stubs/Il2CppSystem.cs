@@ -1,6 +1,9 @@
 // Stand-in for the game's Il2CppSystem proxies: the types that src/ names, as plain proxies.
 using System;
+using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppSystem
 {
@@ -45,12 +48,34 @@ namespace Il2CppSystem.Security.Cryptography
     public abstract class DeriveBytes(IntPtr pointer) : Object(pointer)
     {
         public abstract void Reset();
+
+        public abstract Il2CppStructArray<byte> GetBytes(int cb);
     }
 }
 
 namespace Il2CppSystem.Threading.Tasks
 {
-    public class Task<TResult>(IntPtr pointer) : Object(pointer);
+    public class Task<TResult>(IntPtr pointer) : Object(pointer)
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_get_Result;
+
+        static Task()
+        {
+            Il2CppClassPointerStore<Task<TResult>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Threading.Tasks", "Task`1");
+            NativeMethodInfoPtr_get_Result = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Task<TResult>>.NativeClassPtr, 100663297);
+        }
+
+        /// <summary>Waits for the native task and wraps its result.</summary>
+        public unsafe TResult Result
+        {
+            get
+            {
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Result, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return result == IntPtr.Zero ? default : Il2CppObjectPool.Get<TResult>(result);
+            }
+        }
+    }
 }
 
 namespace Il2CppSystem.Runtime.CompilerServices
