@@ -202,6 +202,19 @@ namespace Konscious.Security.Cryptography
             Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
         }
         
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public override unsafe System.Int32 Read(Il2CppStructArray<byte> buffer, System.Int32 offset, System.Int32 count)
+        {
+            var __il2cppExceptionPtr = default(System.IntPtr);
+            void** __args = stackalloc void*[3];
+            __args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(buffer);
+            __args[1] = &offset;
+            __args[2] = &count;
+            var __returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LittleEndianActiveStream.NativeMethodInfoPtr_Read_Public_Virtual_Int32_Il2CppStructArray_1_Byte_Int32_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+            Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
+            return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__returnValue);
+        }
+        
         [Il2CppInterop.Common.Attributes.CallerCount(2)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1009584, RefRangeEnd = 1009586, XrefRangeStart = 1009566, XrefRangeEnd = 1009584, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void BufferSubStream(Il2CppSystem.IO.Stream stream)

@@ -17,7 +17,25 @@ namespace Il2CppSystem
 
     public sealed class ReadOnlySpan<T>(IntPtr pointer) : ValueType(pointer);
 
-    public sealed class Memory<T>(IntPtr pointer) : ValueType(pointer);
+    public sealed class Memory<T> : ValueType where T : unmanaged
+    {
+        static Memory()
+        {
+            Il2CppClassPointerStore<Memory<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Memory`1");
+        }
+
+        public Memory(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        /// <summary>A native Memory over the whole array.</summary>
+        public Memory(Il2CppStructArray<T> array) : this(Box(IL2CPP.Il2CppObjectBaseToPtrNotNull(array)))
+        {
+        }
+
+        // The native value's one field is the array.
+        static unsafe IntPtr Box(IntPtr array) => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Memory<T>>.NativeClassPtr, (IntPtr)(&array));
+    }
 }
 
 namespace Il2CppSystem.Collections.Generic
@@ -40,6 +58,8 @@ namespace Il2CppSystem.IO
         public abstract long Position { get; }
 
         public abstract void Flush();
+
+        public abstract int Read(Il2CppStructArray<byte> buffer, int offset, int count);
     }
 }
 

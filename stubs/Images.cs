@@ -3,6 +3,8 @@
 // and tokens that the proxies resolve. The hash itself is handed on to the Isopoh.Cryptography.Argon2
 // package; its parameter checks are the native ones.
 using System;
+using System.Buffers.Binary;
+using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using Isopoh.Cryptography.Argon2;
@@ -17,6 +19,8 @@ internal static unsafe class Images
     {
         NativeClass task = new NativeClass("mscorlib.dll", "System.Threading.Tasks", "Task`1", null, "task")
             .Method(100663297, "get_Result", (self, args) => ((Task<IntPtr>)Target(NativeClass.Field<IntPtr>(self, "task"))).GetAwaiter().GetResult());
+
+        new NativeClass("mscorlib.dll", "System", "Memory`1", null, "_object");
 
         MethodBody keepPassword = (self, args) =>
         {
@@ -33,7 +37,7 @@ internal static unsafe class Images
             {
                 int bc = *(int*)args[0];
                 IntPtr result = task.New();
-                NativeClass.Field<IntPtr>(result, "task") = GCHandle.ToIntPtr(GCHandle.Alloc(Task.Run(() => GetBytes(self, bc))));
+                NativeClass.Field<IntPtr>(result, "task") = Handle(Task.Run(() => GetBytes(self, bc)));
                 return result;
             });
         int token = 100663301;
@@ -60,9 +64,113 @@ internal static unsafe class Images
         new NativeClass(Argon2Image, Argon2Namespace, "Argon2d", argon2).Method(100663355, ".ctor", keepPassword);
         new NativeClass(Argon2Image, Argon2Namespace, "Argon2i", argon2).Method(100663362, ".ctor", keepPassword);
         new NativeClass(Argon2Image, Argon2Namespace, "Argon2id", argon2).Method(100663370, ".ctor", keepPassword);
+
+        // Each Expose queues a source that fills the stream's buffer when its turn comes and gives
+        // the count it wrote there, 0 once it has nothing more.
+        NativeClass stream = new NativeClass(Argon2Image, Argon2Namespace, "LittleEndianActiveStream", new NativeClass("mscorlib.dll", "System.IO", "Stream", null),
+            "_bufferSetupActions", "_buffer", "_bufferOffset", "_bufferAvailable", "_position");
+        stream.Method(100663379, ".ctor", (self, args) =>
+            {
+                NativeClass.Field<IntPtr>(self, "_buffer") = args[0] != IntPtr.Zero ? args[0] : NativeClass.NewArray<byte>(new byte[1024]);
+                NativeClass.Field<IntPtr>(self, "_bufferSetupActions") = Handle(new LinkedList<Func<IntPtr, int>>());
+                return IntPtr.Zero;
+            })
+            .Method(100663385, "Expose", (self, args) =>
+            {
+                IntPtr data = args[0];
+                return Queue(self, Source(() => NativeClass.ArrayData<byte>(data).ToArray()));
+            })
+            .Method(100663386, "Expose", (self, args) =>
+            {
+                IntPtr values = *(IntPtr*)args[0];
+                return Queue(self, Source(() =>
+                {
+                    Span<ulong> from = NativeClass.ArrayData<ulong>(values);
+                    byte[] bytes = new byte[from.Length * sizeof(ulong)];
+                    for (int i = 0; i < from.Length; i++)
+                        BinaryPrimitives.WriteUInt64LittleEndian(bytes.AsSpan(i * sizeof(ulong)), from[i]);
+                    return bytes;
+                }));
+            })
+            .Method(100663387, "Expose", (self, args) =>
+            {
+                IntPtr subStream = args[0];
+                IntPtr read = NativeClass.Virtual(subStream, stream.Methods[100663390]);
+                return Queue(self, buffer =>
+                {
+                    int offset = 0, count = NativeClass.ArrayData<byte>(buffer).Length;
+                    IntPtr* readArgs = stackalloc IntPtr[] { buffer, (IntPtr)(&offset), (IntPtr)(&count) };
+                    return NativeClass.Unbox<int>(NativeClass.MethodFrom(read).Body(subStream, readArgs));
+                });
+            })
+            .Method(100663388, "ClearBuffer", (self, args) =>
+            {
+                Pending(self).Clear();
+                NativeClass.Field<int>(self, "_bufferOffset") = NativeClass.Field<int>(self, "_bufferAvailable") = 0;
+                return IntPtr.Zero;
+            })
+            .Method(100663389, "Flush", (self, args) => IntPtr.Zero)
+            .Method(100663390, "Read", (self, args) =>
+            {
+                Span<byte> into = NativeClass.ArrayData<byte>(args[0]).Slice(*(int*)args[1], *(int*)args[2]);
+                IntPtr buffer = NativeClass.Field<IntPtr>(self, "_buffer");
+                ref int offset = ref NativeClass.Field<int>(self, "_bufferOffset");
+                ref int available = ref NativeClass.Field<int>(self, "_bufferAvailable");
+                LinkedList<Func<IntPtr, int>> pending = Pending(self);
+                int read = 0;
+                while (read < into.Length && (available > 0 || pending.Count > 0))
+                {
+                    if (available == 0)
+                    {
+                        offset = 0;
+                        available = pending.First.Value(buffer);
+                        if (available == 0)
+                            pending.RemoveFirst();
+                        continue;
+                    }
+                    int n = Math.Min(available, into.Length - read);
+                    NativeClass.ArrayData<byte>(buffer).Slice(offset, n).CopyTo(into.Slice(read));
+                    offset += n;
+                    available -= n;
+                    read += n;
+                }
+                NativeClass.Field<long>(self, "_position") += read;
+                return NativeClass.Box(read);
+            })
+            .Method(100663401, "get_CanRead", (self, args) => NativeClass.Box(true))
+            .Method(100663402, "get_CanSeek", (self, args) => NativeClass.Box(false))
+            .Method(100663403, "get_CanWrite", (self, args) => NativeClass.Box(false))
+            .Method(100663404, "get_Length", (self, args) => throw new NotSupportedException("The stream does not support seeking."))
+            .Method(100663405, "get_Position", (self, args) => NativeClass.Box(NativeClass.Field<long>(self, "_position")));
     }
 
+    static IntPtr Handle(object target) => GCHandle.ToIntPtr(GCHandle.Alloc(target));
+
     static object Target(IntPtr handle) => GCHandle.FromIntPtr(handle).Target;
+
+    static LinkedList<Func<IntPtr, int>> Pending(IntPtr stream) => (LinkedList<Func<IntPtr, int>>)Target(NativeClass.Field<IntPtr>(stream, "_bufferSetupActions"));
+
+    static IntPtr Queue(IntPtr stream, Func<IntPtr, int> source)
+    {
+        Pending(stream).AddLast(source);
+        return IntPtr.Zero;
+    }
+
+    /// <summary>A source that hands out the bytes, taken when its turn first comes, a buffer at a time.</summary>
+    static Func<IntPtr, int> Source(Func<byte[]> take)
+    {
+        byte[] bytes = null;
+        int at = 0;
+        return buffer =>
+        {
+            bytes ??= take();
+            Span<byte> into = NativeClass.ArrayData<byte>(buffer);
+            int n = Math.Min(into.Length, bytes.Length - at);
+            bytes.AsSpan(at, n).CopyTo(into);
+            at += n;
+            return n;
+        };
+    }
 
     static byte[] Bytes(IntPtr self, string field)
     {

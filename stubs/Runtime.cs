@@ -86,6 +86,8 @@ public sealed unsafe class NativeClass
 
     public static IntPtr Box<T>(T value) where T : unmanaged => (From(Find("mscorlib.dll", "System", typeof(T).Name)) ?? new NativeClass("mscorlib.dll", "System", typeof(T).Name, null, "m_value")).Box(&value);
 
+    public static T Unbox<T>(IntPtr boxed) where T : unmanaged => *(T*)(boxed + HeaderSize);
+
     public static IntPtr NewArray<T>(ReadOnlySpan<T> items) where T : unmanaged
     {
         IntPtr array = Array.New(items.Length * sizeof(T));
