@@ -15,7 +15,25 @@ namespace Il2CppSystem
 
     public sealed class Span<T>(IntPtr pointer) : ValueType(pointer);
 
-    public sealed class ReadOnlySpan<T>(IntPtr pointer) : ValueType(pointer);
+    public sealed class ReadOnlySpan<T> : ValueType where T : unmanaged
+    {
+        static ReadOnlySpan()
+        {
+            Il2CppClassPointerStore<ReadOnlySpan<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "ReadOnlySpan`1");
+        }
+
+        public ReadOnlySpan(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        /// <summary>A native ReadOnlySpan over the whole array.</summary>
+        public ReadOnlySpan(Il2CppStructArray<T> array) : this(Box(IL2CPP.Il2CppObjectBaseToPtrNotNull(array)))
+        {
+        }
+
+        // The native value's one field is the array.
+        static unsafe IntPtr Box(IntPtr array) => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ReadOnlySpan<T>>.NativeClassPtr, (IntPtr)(&array));
+    }
 
     public sealed class Memory<T> : ValueType where T : unmanaged
     {

@@ -21,6 +21,7 @@ internal static unsafe class Images
             .Method(100663297, "get_Result", (self, args) => ((Task<IntPtr>)Target(NativeClass.Field<IntPtr>(self, "task"))).GetAwaiter().GetResult());
 
         new NativeClass("mscorlib.dll", "System", "Memory`1", null, "_object");
+        new NativeClass("mscorlib.dll", "System", "ReadOnlySpan`1", null, "_object");
 
         MethodBody keepPassword = (self, args) =>
         {
@@ -80,7 +81,10 @@ internal static unsafe class Images
                 IntPtr data = args[0];
                 return Queue(self, Source(() => NativeClass.ArrayData<byte>(data).ToArray()));
             })
-            .Method(100663386, "Expose", (self, args) =>
+            // The span of a Memory over the whole array holds that same array, so the value is handed on as it is.
+            .Method(100663386, "Expose", (self, args) => NativeClass.MethodFrom(stream.Methods[100663397]).Body(self, args))
+            .Method(100663387, "Expose", (self, args) => NativeClass.MethodFrom(stream.Methods[100663394]).Body(self, args))
+            .Method(100663397, "BufferSpan", (self, args) =>
             {
                 IntPtr values = *(IntPtr*)args[0];
                 return Queue(self, Source(() =>
@@ -92,7 +96,7 @@ internal static unsafe class Images
                     return bytes;
                 }));
             })
-            .Method(100663387, "Expose", (self, args) =>
+            .Method(100663394, "BufferSubStream", (self, args) =>
             {
                 IntPtr subStream = args[0];
                 IntPtr read = NativeClass.Virtual(subStream, stream.Methods[100663390]);

@@ -31,6 +31,20 @@ public class LittleEndianActiveStreamTests
     }
 
     [Fact]
+    public void ReadGivesTheBufferedSubStreamAndSpanInOrder()
+    {
+        var subStream = new LittleEndianActiveStream();
+        subStream.Expose(new byte[] { 7, 8, 9 });
+        var stream = new LittleEndianActiveStream();
+        stream.BufferSubStream(subStream);
+        stream.BufferSpan(new Il2CppSystem.ReadOnlySpan<ulong>(new ulong[] { 0x0102030405060708 }));
+
+        Il2CppStructArray<byte> read = new byte[12];
+        Assert.Equal(11, stream.Read(read, 0, 12));
+        Assert.Equal(new byte[] { 7, 8, 9, 8, 7, 6, 5, 4, 3, 2, 1, 0 }, (byte[])read);
+    }
+
+    [Fact]
     public void ReadAfterClearBufferGivesNothing()
     {
         var stream = new LittleEndianActiveStream();
