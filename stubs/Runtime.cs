@@ -3,6 +3,7 @@
 // eight bytes each, at the offsets that the class reports. A method is a managed body that gets the
 // object pointer and the argument slots. Nothing is ever freed: the stand-in has no collector.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -17,7 +18,7 @@ public sealed record NativeMethod(string Name, MethodBody Body);
 public sealed unsafe class NativeClass
 {
     public const int HeaderSize = 16;
-    static readonly Dictionary<string, NativeClass> Loaded = new();
+    static readonly ConcurrentDictionary<string, NativeClass> Loaded = new();
     static readonly NativeClass Array = new("mscorlib.dll", "System", "Array", null, "bounds", "max_length");
     static readonly NativeClass Exception = new("mscorlib.dll", "System", "Exception", null, "managed");
 
