@@ -60,9 +60,9 @@ namespace Konscious.Security.Cryptography
         public unsafe Argon2(Il2CppStructArray<byte> password) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Argon2>.NativeClassPtr))
         {
             IntPtr intPtr;
-            // This is the argument array handed to the native invoke. Each slot holds a pointer to
-            // one argument, and only the first slot is used for the single parameter.
-            void** ptr = stackalloc void*[8 * 1];
+            // This is the argument array handed to the native invoke: one slot, holding the pointer
+            // to the single argument.
+            void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(password);
             // The base chain has already allocated an uninitialized native object. This call runs
             // the native constructor on it with the password array as the only argument. A null
@@ -82,7 +82,7 @@ namespace Konscious.Security.Cryptography
             IntPtr intPtr;
             // The native method is resolved against the object's actual runtime class, so an
             // override in a native subclass runs instead of this class's own Reset.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Argon2.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Argon2.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -91,19 +91,18 @@ namespace Konscious.Security.Cryptography
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            void** ptr = stackalloc void*[8 * 1];
+            void** ptr = stackalloc void*[1];
             *ptr = &bc;
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Argon2.NativeMethodInfoPtr_GetBytes_Public_Virtual_Il2CppStructArray_1_Byte_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
             Il2CppStructArray<byte> result;
-            if (intPtr2 == (IntPtr)0)
+            if (intPtr2 == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr3);
+                result = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr2);
             }
             return result;
         }
@@ -113,19 +112,18 @@ namespace Konscious.Security.Cryptography
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            void** ptr = stackalloc void*[8 * 1];
+            void** ptr = stackalloc void*[1];
             *ptr = &bc;
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Argon2.NativeMethodInfoPtr_GetBytesAsync_Public_Task_1_Il2CppStructArray_1_Byte_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
             Task<Il2CppStructArray<byte>> result;
-            if (intPtr2 == (IntPtr)0)
+            if (intPtr2 == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<Task<Il2CppStructArray<byte>>>(intPtr3);
+                result = Il2CppObjectPool.Get<Task<Il2CppStructArray<byte>>>(intPtr2);
             }
             return result;
         }
@@ -142,18 +140,17 @@ namespace Konscious.Security.Cryptography
                 // This check comes before the result is touched. If the native getter threw, its
                 // return value is meaningless.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 Il2CppStructArray<byte> result;
                 // A zero return means the native property is null. Otherwise the object pool hands
                 // back the wrapper for that native array, so the same native object can map to an
                 // existing wrapper.
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr3);
+                    result = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr2);
                 }
                 return result;
             }
@@ -163,9 +160,9 @@ namespace Konscious.Security.Cryptography
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
-                void** ptr = stackalloc void*[8 * 1];
+                void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Argon2.NativeMethodInfoPtr_set_Salt_Public_set_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+                IL2CPP.il2cpp_runtime_invoke(Argon2.NativeMethodInfoPtr_set_Salt_Public_set_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -180,15 +177,14 @@ namespace Konscious.Security.Cryptography
                 IntPtr intPtr;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Argon2.NativeMethodInfoPtr_get_KnownSecret_Public_get_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 Il2CppStructArray<byte> result;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr3);
+                    result = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr2);
                 }
                 return result;
             }
@@ -198,9 +194,9 @@ namespace Konscious.Security.Cryptography
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
-                void** ptr = stackalloc void*[8 * 1];
+                void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Argon2.NativeMethodInfoPtr_set_KnownSecret_Public_set_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+                IL2CPP.il2cpp_runtime_invoke(Argon2.NativeMethodInfoPtr_set_KnownSecret_Public_set_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -214,15 +210,14 @@ namespace Konscious.Security.Cryptography
                 IntPtr intPtr;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Argon2.NativeMethodInfoPtr_get_AssociatedData_Public_get_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 Il2CppStructArray<byte> result;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr3);
+                    result = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr2);
                 }
                 return result;
             }
@@ -232,9 +227,9 @@ namespace Konscious.Security.Cryptography
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
-                void** ptr = stackalloc void*[8 * 1];
+                void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Argon2.NativeMethodInfoPtr_set_AssociatedData_Public_set_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+                IL2CPP.il2cpp_runtime_invoke(Argon2.NativeMethodInfoPtr_set_AssociatedData_Public_set_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -261,9 +256,9 @@ namespace Konscious.Security.Cryptography
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
-                void** ptr = stackalloc void*[8 * 1];
+                void** ptr = stackalloc void*[1];
                 *ptr = &value;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Argon2.NativeMethodInfoPtr_set_Iterations_Public_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+                IL2CPP.il2cpp_runtime_invoke(Argon2.NativeMethodInfoPtr_set_Iterations_Public_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -287,9 +282,9 @@ namespace Konscious.Security.Cryptography
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
-                void** ptr = stackalloc void*[8 * 1];
+                void** ptr = stackalloc void*[1];
                 *ptr = &value;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Argon2.NativeMethodInfoPtr_set_MemorySize_Public_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+                IL2CPP.il2cpp_runtime_invoke(Argon2.NativeMethodInfoPtr_set_MemorySize_Public_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -314,9 +309,9 @@ namespace Konscious.Security.Cryptography
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
-                void** ptr = stackalloc void*[8 * 1];
+                void** ptr = stackalloc void*[1];
                 *ptr = &value;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Argon2.NativeMethodInfoPtr_set_DegreeOfParallelism_Public_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+                IL2CPP.il2cpp_runtime_invoke(Argon2.NativeMethodInfoPtr_set_DegreeOfParallelism_Public_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -336,10 +331,10 @@ namespace Konscious.Security.Cryptography
                 // The offset is asked of the runtime on every access rather than fixed here, so
                 // the wrapper follows the native layout. Reading the backing field directly
                 // bypasses the native property getter and any logic it has.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Argon2.NativeFieldInfoPtr__Salt_k__BackingField));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Argon2.NativeFieldInfoPtr__Salt_k__BackingField));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 Il2CppStructArray<byte> result;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -358,7 +353,7 @@ namespace Konscious.Security.Cryptography
                 // garbage collector sees the new reference. A plain pointer store here could let
                 // the collector miss the array. A null value stores a zero pointer and clears the
                 // field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Argon2.NativeFieldInfoPtr__Salt_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Argon2.NativeFieldInfoPtr__Salt_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -366,10 +361,10 @@ namespace Konscious.Security.Cryptography
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Argon2.NativeFieldInfoPtr__KnownSecret_k__BackingField));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Argon2.NativeFieldInfoPtr__KnownSecret_k__BackingField));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 Il2CppStructArray<byte> result;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -382,7 +377,7 @@ namespace Konscious.Security.Cryptography
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Argon2.NativeFieldInfoPtr__KnownSecret_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Argon2.NativeFieldInfoPtr__KnownSecret_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -390,10 +385,10 @@ namespace Konscious.Security.Cryptography
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Argon2.NativeFieldInfoPtr__AssociatedData_k__BackingField));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Argon2.NativeFieldInfoPtr__AssociatedData_k__BackingField));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 Il2CppStructArray<byte> result;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -406,7 +401,7 @@ namespace Konscious.Security.Cryptography
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Argon2.NativeFieldInfoPtr__AssociatedData_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Argon2.NativeFieldInfoPtr__AssociatedData_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -414,7 +409,7 @@ namespace Konscious.Security.Cryptography
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Argon2.NativeFieldInfoPtr__Iterations_k__BackingField));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Argon2.NativeFieldInfoPtr__Iterations_k__BackingField));
                 // The int is read straight from native memory at the field's offset, with no
                 // boxing and no call into native code.
                 return *(int*)intPtr;
@@ -424,7 +419,7 @@ namespace Konscious.Security.Cryptography
                 // An int field holds no reference, so it is written directly at its offset without
                 // a write barrier.
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(int*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Argon2.NativeFieldInfoPtr__Iterations_k__BackingField)) = value;
+                *(int*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Argon2.NativeFieldInfoPtr__Iterations_k__BackingField)) = value;
             }
         }
 
@@ -432,13 +427,13 @@ namespace Konscious.Security.Cryptography
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Argon2.NativeFieldInfoPtr__MemorySize_k__BackingField));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Argon2.NativeFieldInfoPtr__MemorySize_k__BackingField));
                 return *(int*)intPtr;
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(int*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Argon2.NativeFieldInfoPtr__MemorySize_k__BackingField)) = value;
+                *(int*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Argon2.NativeFieldInfoPtr__MemorySize_k__BackingField)) = value;
             }
         }
 
@@ -446,13 +441,13 @@ namespace Konscious.Security.Cryptography
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Argon2.NativeFieldInfoPtr__DegreeOfParallelism_k__BackingField));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Argon2.NativeFieldInfoPtr__DegreeOfParallelism_k__BackingField));
                 return *(int*)intPtr;
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(int*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Argon2.NativeFieldInfoPtr__DegreeOfParallelism_k__BackingField)) = value;
+                *(int*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Argon2.NativeFieldInfoPtr__DegreeOfParallelism_k__BackingField)) = value;
             }
         }
 
@@ -462,10 +457,10 @@ namespace Konscious.Security.Cryptography
             {
                 // Holds the password array given to the constructor. Reading or replacing it here
                 // bypasses any native handling of that array.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Argon2.NativeFieldInfoPtr__password));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Argon2.NativeFieldInfoPtr__password));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 Il2CppStructArray<byte> result;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -478,7 +473,7 @@ namespace Konscious.Security.Cryptography
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Argon2.NativeFieldInfoPtr__password)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Argon2.NativeFieldInfoPtr__password)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -558,15 +553,14 @@ namespace Konscious.Security.Cryptography
                 IntPtr intPtr;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Argon2.__c__DisplayClass2_0.NativeMethodInfoPtr__GetBytes_b__0_Internal_Task_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 Task<Il2CppStructArray<byte>> result;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Task<Il2CppStructArray<byte>>>(intPtr3);
+                    result = Il2CppObjectPool.Get<Task<Il2CppStructArray<byte>>>(intPtr2);
                 }
                 return result;
             }
@@ -582,10 +576,10 @@ namespace Konscious.Security.Cryptography
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Argon2.__c__DisplayClass2_0.NativeFieldInfoPtr___4__this));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Argon2.__c__DisplayClass2_0.NativeFieldInfoPtr___4__this));
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
                     Argon2 result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -598,7 +592,7 @@ namespace Konscious.Security.Cryptography
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Argon2.__c__DisplayClass2_0.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Argon2.__c__DisplayClass2_0.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -606,13 +600,13 @@ namespace Konscious.Security.Cryptography
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Argon2.__c__DisplayClass2_0.NativeFieldInfoPtr_bc));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Argon2.__c__DisplayClass2_0.NativeFieldInfoPtr_bc));
                     return *(int*)intPtr;
                 }
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    *(int*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Argon2.__c__DisplayClass2_0.NativeFieldInfoPtr_bc)) = value;
+                    *(int*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Argon2.__c__DisplayClass2_0.NativeFieldInfoPtr_bc)) = value;
                 }
             }
 
@@ -661,7 +655,7 @@ namespace Konscious.Security.Cryptography
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr;
-                    void** ptr = stackalloc void*[8 * 1];
+                    void** ptr = stackalloc void*[1];
                     *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                     // As with MoveNext, the target is the unboxed struct address. The state
                     // machine argument is passed as an object pointer in the single argument slot.
@@ -689,13 +683,13 @@ namespace Konscious.Security.Cryptography
                 {
                     get
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Argon2.__c__DisplayClass2_0.__GetBytes_b__0_d.NativeFieldInfoPtr___1__state));
+                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Argon2.__c__DisplayClass2_0.__GetBytes_b__0_d.NativeFieldInfoPtr___1__state));
                         return *(int*)intPtr;
                     }
                     set
                     {
                         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        *(int*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Argon2.__c__DisplayClass2_0.__GetBytes_b__0_d.NativeFieldInfoPtr___1__state)) = value;
+                        *(int*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Argon2.__c__DisplayClass2_0.__GetBytes_b__0_d.NativeFieldInfoPtr___1__state)) = value;
                     }
                 }
 
@@ -703,7 +697,7 @@ namespace Konscious.Security.Cryptography
                 {
                     get
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Argon2.__c__DisplayClass2_0.__GetBytes_b__0_d.NativeFieldInfoPtr___t__builder));
+                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Argon2.__c__DisplayClass2_0.__GetBytes_b__0_d.NativeFieldInfoPtr___t__builder));
                         // This boxes a copy of the builder struct stored at the field offset.
                         // Changes made through the returned wrapper are never written back into
                         // this state machine's field.
@@ -719,10 +713,10 @@ namespace Konscious.Security.Cryptography
                 {
                     get
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Argon2.__c__DisplayClass2_0.__GetBytes_b__0_d.NativeFieldInfoPtr___4__this));
+                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Argon2.__c__DisplayClass2_0.__GetBytes_b__0_d.NativeFieldInfoPtr___4__this));
                         IntPtr intPtr2 = *(IntPtr*)intPtr;
                         Argon2.__c__DisplayClass2_0 result;
-                        if (intPtr2 == (IntPtr)0)
+                        if (intPtr2 == IntPtr.Zero)
                         {
                             result = null;
                         }
@@ -735,7 +729,7 @@ namespace Konscious.Security.Cryptography
                     set
                     {
                         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Argon2.__c__DisplayClass2_0.__GetBytes_b__0_d.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Argon2.__c__DisplayClass2_0.__GetBytes_b__0_d.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -743,7 +737,7 @@ namespace Konscious.Security.Cryptography
                 {
                     get
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Argon2.__c__DisplayClass2_0.__GetBytes_b__0_d.NativeFieldInfoPtr___u__1));
+                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Argon2.__c__DisplayClass2_0.__GetBytes_b__0_d.NativeFieldInfoPtr___u__1));
                         // This boxes a copy of the awaiter struct. It is a snapshot for reading,
                         // and changing it leaves the field in the state machine as it was.
                         return new ConfiguredTaskAwaitable<Il2CppStructArray<byte>>.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable<Il2CppStructArray<byte>>.ConfiguredTaskAwaiter>.NativeClassPtr, intPtr));
