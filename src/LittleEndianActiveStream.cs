@@ -140,7 +140,7 @@ namespace Konscious.Security.Cryptography
             // A null buffer is allowed by the default argument and is passed to the native
             // constructor as a null reference.
             __args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(buffer);
-            var __returnValue = IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __il2cppExceptionPtr);
             // Any exception thrown inside the native call is rethrown here as a managed exception.
             // Do this before anything reads the result, because the native side may have left the
             // object half set up.
@@ -154,7 +154,7 @@ namespace Konscious.Security.Cryptography
             var __il2cppExceptionPtr = default(System.IntPtr);
             void** __args = stackalloc void*[1];
             __args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(data);
-            var __returnValue = IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.NativeMethodInfoPtr_Expose_Public_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.NativeMethodInfoPtr_Expose_Public_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __il2cppExceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
         }
         
@@ -164,10 +164,10 @@ namespace Konscious.Security.Cryptography
         {
             var __il2cppExceptionPtr = default(System.IntPtr);
             void** __args = stackalloc void*[1];
-            // Unboxing yields that data pointer. A null wrapper fails in the NotNull conversion
-            // instead of reaching native code.
+            // Memory<ulong> is a value type, passed as a pointer to its data, which unboxing
+            // yields. A null wrapper fails in the NotNull conversion instead of reaching native code.
             __args[0] = (void*) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(mem));
-            var __returnValue = IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.NativeMethodInfoPtr_Expose_Public_Void_Memory_1_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.NativeMethodInfoPtr_Expose_Public_Void_Memory_1_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __il2cppExceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
         }
         
@@ -178,7 +178,7 @@ namespace Konscious.Security.Cryptography
             var __il2cppExceptionPtr = default(System.IntPtr);
             void** __args = stackalloc void*[1];
             __args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(subStream);
-            var __returnValue = IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.NativeMethodInfoPtr_Expose_Public_Void_Stream_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.NativeMethodInfoPtr_Expose_Public_Void_Stream_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __il2cppExceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
         }
         
@@ -187,8 +187,7 @@ namespace Konscious.Security.Cryptography
         public unsafe void ClearBuffer()
         {
             var __il2cppExceptionPtr = default(System.IntPtr);
-            void** __args = null;
-            var __returnValue = IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.NativeMethodInfoPtr_ClearBuffer_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.NativeMethodInfoPtr_ClearBuffer_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __il2cppExceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
         }
         
@@ -197,8 +196,7 @@ namespace Konscious.Security.Cryptography
         public override unsafe void Flush()
         {
             var __il2cppExceptionPtr = default(System.IntPtr);
-            void** __args = null;
-            var __returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LittleEndianActiveStream.NativeMethodInfoPtr_Flush_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LittleEndianActiveStream.NativeMethodInfoPtr_Flush_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __il2cppExceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
         }
         
@@ -210,7 +208,7 @@ namespace Konscious.Security.Cryptography
             __args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(buffer);
             __args[1] = &offset;
             __args[2] = &count;
-            var __returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LittleEndianActiveStream.NativeMethodInfoPtr_Read_Public_Virtual_Int32_Il2CppStructArray_1_Byte_Int32_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+            var __returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LittleEndianActiveStream.NativeMethodInfoPtr_Read_Public_Virtual_Int32_Il2CppStructArray_1_Byte_Int32_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __il2cppExceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
             return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__returnValue);
         }
@@ -222,7 +220,7 @@ namespace Konscious.Security.Cryptography
             var __il2cppExceptionPtr = default(System.IntPtr);
             void** __args = stackalloc void*[1];
             __args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(stream);
-            var __returnValue = IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.NativeMethodInfoPtr_BufferSubStream_Private_Void_Stream_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.NativeMethodInfoPtr_BufferSubStream_Private_Void_Stream_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __il2cppExceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
         }
         
@@ -233,7 +231,7 @@ namespace Konscious.Security.Cryptography
             var __il2cppExceptionPtr = default(System.IntPtr);
             void** __args = stackalloc void*[1];
             __args[0] = (void*) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(span));
-            var __returnValue = IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.NativeMethodInfoPtr_BufferSpan_Private_Void_ReadOnlySpan_1_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.NativeMethodInfoPtr_BufferSpan_Private_Void_ReadOnlySpan_1_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __il2cppExceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
         }
         
@@ -244,8 +242,7 @@ namespace Konscious.Security.Cryptography
             get
             {
                 var __il2cppExceptionPtr = default(System.IntPtr);
-                void** __args = null;
-                var __returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LittleEndianActiveStream.NativeMethodInfoPtr_get_CanRead_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+                var __returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LittleEndianActiveStream.NativeMethodInfoPtr_get_CanRead_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __il2cppExceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
                 // The runtime returns value-type results boxed, so the boolean is read through the
                 // unboxed pointer. This must happen only after the exception check; a thrown call
@@ -261,8 +258,7 @@ namespace Konscious.Security.Cryptography
             get
             {
                 var __il2cppExceptionPtr = default(System.IntPtr);
-                void** __args = null;
-                var __returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LittleEndianActiveStream.NativeMethodInfoPtr_get_CanSeek_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+                var __returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LittleEndianActiveStream.NativeMethodInfoPtr_get_CanSeek_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __il2cppExceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
                 return *(System.Boolean*) IL2CPP.il2cpp_object_unbox(__returnValue);
             }
@@ -275,8 +271,7 @@ namespace Konscious.Security.Cryptography
             get
             {
                 var __il2cppExceptionPtr = default(System.IntPtr);
-                void** __args = null;
-                var __returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LittleEndianActiveStream.NativeMethodInfoPtr_get_CanWrite_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+                var __returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LittleEndianActiveStream.NativeMethodInfoPtr_get_CanWrite_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __il2cppExceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
                 return *(System.Boolean*) IL2CPP.il2cpp_object_unbox(__returnValue);
             }
@@ -289,8 +284,7 @@ namespace Konscious.Security.Cryptography
             get
             {
                 var __il2cppExceptionPtr = default(System.IntPtr);
-                void** __args = null;
-                var __returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LittleEndianActiveStream.NativeMethodInfoPtr_get_Length_Public_Virtual_get_Int64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+                var __returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LittleEndianActiveStream.NativeMethodInfoPtr_get_Length_Public_Virtual_get_Int64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __il2cppExceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
                 // The Int64 is read from the boxed result in the same way as the boolean getters.
                 return *(System.Int64*) IL2CPP.il2cpp_object_unbox(__returnValue);
@@ -304,8 +298,7 @@ namespace Konscious.Security.Cryptography
             get
             {
                 var __il2cppExceptionPtr = default(System.IntPtr);
-                void** __args = null;
-                var __returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LittleEndianActiveStream.NativeMethodInfoPtr_get_Position_Public_Virtual_get_Int64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+                var __returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LittleEndianActiveStream.NativeMethodInfoPtr_get_Position_Public_Virtual_get_Int64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __il2cppExceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
                 return *(System.Int64*) IL2CPP.il2cpp_object_unbox(__returnValue);
             }
@@ -353,8 +346,7 @@ namespace Konscious.Security.Cryptography
             public unsafe __c__DisplayClass14_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LittleEndianActiveStream.__c__DisplayClass14_0>.NativeClassPtr))
             {
                 var __il2cppExceptionPtr = default(System.IntPtr);
-                void** __args = null;
-                var __returnValue = IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass14_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+                IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass14_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __il2cppExceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
             }
             
@@ -363,8 +355,7 @@ namespace Konscious.Security.Cryptography
             public unsafe void _Write_b__0()
             {
                 var __il2cppExceptionPtr = default(System.IntPtr);
-                void** __args = null;
-                var __returnValue = IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass14_0.NativeMethodInfoPtr__Write_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+                IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass14_0.NativeMethodInfoPtr__Write_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __il2cppExceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
             }
             
@@ -466,8 +457,7 @@ namespace Konscious.Security.Cryptography
             public unsafe __c__DisplayClass15_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LittleEndianActiveStream.__c__DisplayClass15_0>.NativeClassPtr))
             {
                 var __il2cppExceptionPtr = default(System.IntPtr);
-                void** __args = null;
-                var __returnValue = IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass15_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+                IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass15_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __il2cppExceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
             }
             
@@ -476,8 +466,7 @@ namespace Konscious.Security.Cryptography
             public unsafe void _BufferSubStream_b__0()
             {
                 var __il2cppExceptionPtr = default(System.IntPtr);
-                void** __args = null;
-                var __returnValue = IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass15_0.NativeMethodInfoPtr__BufferSubStream_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+                IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass15_0.NativeMethodInfoPtr__BufferSubStream_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __il2cppExceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
             }
             
@@ -544,8 +533,7 @@ namespace Konscious.Security.Cryptography
             public unsafe __c__DisplayClass1_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LittleEndianActiveStream.__c__DisplayClass1_0>.NativeClassPtr))
             {
                 var __il2cppExceptionPtr = default(System.IntPtr);
-                void** __args = null;
-                var __returnValue = IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass1_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+                IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass1_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __il2cppExceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
             }
             
@@ -554,8 +542,7 @@ namespace Konscious.Security.Cryptography
             public unsafe void _Expose_b__0()
             {
                 var __il2cppExceptionPtr = default(System.IntPtr);
-                void** __args = null;
-                var __returnValue = IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass1_0.NativeMethodInfoPtr__Expose_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+                IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass1_0.NativeMethodInfoPtr__Expose_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __il2cppExceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
             }
             
@@ -624,8 +611,7 @@ namespace Konscious.Security.Cryptography
             public unsafe __c__DisplayClass2_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LittleEndianActiveStream.__c__DisplayClass2_0>.NativeClassPtr))
             {
                 var __il2cppExceptionPtr = default(System.IntPtr);
-                void** __args = null;
-                var __returnValue = IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass2_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+                IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass2_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __il2cppExceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
             }
             
@@ -634,8 +620,7 @@ namespace Konscious.Security.Cryptography
             public unsafe void _Expose_b__0()
             {
                 var __il2cppExceptionPtr = default(System.IntPtr);
-                void** __args = null;
-                var __returnValue = IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass2_0.NativeMethodInfoPtr__Expose_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+                IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass2_0.NativeMethodInfoPtr__Expose_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __il2cppExceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
             }
             
@@ -700,8 +685,7 @@ namespace Konscious.Security.Cryptography
             public unsafe __c__DisplayClass3_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LittleEndianActiveStream.__c__DisplayClass3_0>.NativeClassPtr))
             {
                 var __il2cppExceptionPtr = default(System.IntPtr);
-                void** __args = null;
-                var __returnValue = IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass3_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+                IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass3_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __il2cppExceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
             }
             
@@ -710,8 +694,7 @@ namespace Konscious.Security.Cryptography
             public unsafe void _Expose_b__0()
             {
                 var __il2cppExceptionPtr = default(System.IntPtr);
-                void** __args = null;
-                var __returnValue = IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass3_0.NativeMethodInfoPtr__Expose_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+                IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass3_0.NativeMethodInfoPtr__Expose_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __il2cppExceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
             }
             
@@ -776,8 +759,7 @@ namespace Konscious.Security.Cryptography
             public unsafe __c__DisplayClass4_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LittleEndianActiveStream.__c__DisplayClass4_0>.NativeClassPtr))
             {
                 var __il2cppExceptionPtr = default(System.IntPtr);
-                void** __args = null;
-                var __returnValue = IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass4_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+                IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass4_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __il2cppExceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
             }
             
@@ -786,8 +768,7 @@ namespace Konscious.Security.Cryptography
             public unsafe void _Expose_b__0()
             {
                 var __il2cppExceptionPtr = default(System.IntPtr);
-                void** __args = null;
-                var __returnValue = IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass4_0.NativeMethodInfoPtr__Expose_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+                IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass4_0.NativeMethodInfoPtr__Expose_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __il2cppExceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
             }
             
@@ -852,8 +833,7 @@ namespace Konscious.Security.Cryptography
             public unsafe __c__DisplayClass5_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LittleEndianActiveStream.__c__DisplayClass5_0>.NativeClassPtr))
             {
                 var __il2cppExceptionPtr = default(System.IntPtr);
-                void** __args = null;
-                var __returnValue = IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+                IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __il2cppExceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
             }
             
@@ -862,8 +842,7 @@ namespace Konscious.Security.Cryptography
             public unsafe void _Expose_b__0()
             {
                 var __il2cppExceptionPtr = default(System.IntPtr);
-                void** __args = null;
-                var __returnValue = IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass5_0.NativeMethodInfoPtr__Expose_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+                IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass5_0.NativeMethodInfoPtr__Expose_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __il2cppExceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
             }
             
@@ -928,8 +907,7 @@ namespace Konscious.Security.Cryptography
             public unsafe __c__DisplayClass6_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LittleEndianActiveStream.__c__DisplayClass6_0>.NativeClassPtr))
             {
                 var __il2cppExceptionPtr = default(System.IntPtr);
-                void** __args = null;
-                var __returnValue = IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+                IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __il2cppExceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
             }
             
@@ -938,8 +916,7 @@ namespace Konscious.Security.Cryptography
             public unsafe void _Expose_b__0()
             {
                 var __il2cppExceptionPtr = default(System.IntPtr);
-                void** __args = null;
-                var __returnValue = IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass6_0.NativeMethodInfoPtr__Expose_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+                IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass6_0.NativeMethodInfoPtr__Expose_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __il2cppExceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
             }
             
@@ -1006,8 +983,7 @@ namespace Konscious.Security.Cryptography
             public unsafe __c__DisplayClass7_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LittleEndianActiveStream.__c__DisplayClass7_0>.NativeClassPtr))
             {
                 var __il2cppExceptionPtr = default(System.IntPtr);
-                void** __args = null;
-                var __returnValue = IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass7_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+                IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass7_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __il2cppExceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
             }
             
@@ -1016,8 +992,7 @@ namespace Konscious.Security.Cryptography
             public unsafe void _Expose_b__0()
             {
                 var __il2cppExceptionPtr = default(System.IntPtr);
-                void** __args = null;
-                var __returnValue = IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass7_0.NativeMethodInfoPtr__Expose_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+                IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass7_0.NativeMethodInfoPtr__Expose_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __il2cppExceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
             }
             
@@ -1085,8 +1060,7 @@ namespace Konscious.Security.Cryptography
             public unsafe __c__DisplayClass8_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LittleEndianActiveStream.__c__DisplayClass8_0>.NativeClassPtr))
             {
                 var __il2cppExceptionPtr = default(System.IntPtr);
-                void** __args = null;
-                var __returnValue = IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass8_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+                IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass8_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __il2cppExceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
             }
             
@@ -1095,8 +1069,7 @@ namespace Konscious.Security.Cryptography
             public unsafe void _Expose_b__0()
             {
                 var __il2cppExceptionPtr = default(System.IntPtr);
-                void** __args = null;
-                var __returnValue = IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass8_0.NativeMethodInfoPtr__Expose_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __il2cppExceptionPtr);
+                IL2CPP.il2cpp_runtime_invoke(LittleEndianActiveStream.__c__DisplayClass8_0.NativeMethodInfoPtr__Expose_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __il2cppExceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionPtr);
             }
             
